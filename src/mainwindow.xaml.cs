@@ -26,7 +26,8 @@ namespace WpfApplication143
             groupDescriptor.SortDirection = ListSortDirection.Ascending;
             // Heading text only; the rows are still grouped by Age.
             groupDescriptor.DisplayContent = "Age Group";
-            gridView.GroupDescriptors.Add(groupDescriptor);
+            if (gridView.GroupDescriptors.Count == 0)
+                gridView.GroupDescriptors.Add(groupDescriptor);
         }
     }
 }

@@ -28,7 +28,7 @@ namespace Telerik.Windows.Controls.GridView
 
         public RadGridView()
         {
-            GroupDescriptors.CollectionChanged += (sender, e) =>
+            GroupDescriptors.CollectionChanged += (_, e) =>
             {
                 var descriptor = (GroupDescriptor)e.NewItems[0];
                 Items.SortDescriptions.Add(new SortDescription(descriptor.Member, descriptor.SortDirection));
